@@ -1,0 +1,555 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+namespace mshtml
+{
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed partial class HTMLLabelEvents_SinkHelper : HTMLLabelEvents
+	{
+				/// <summary>
+				/// Only code in this assembly can create the sink. The class has no class interface
+				/// of its own, so COM callers reach it only through HTMLLabelEvents.
+				/// </summary>
+				internal HTMLLabelEvents_SinkHelper()
+		{
+			// The cookie starts at zero.
+			this.m_dwCookie = 0;
+			// Every handler starts out null, so each event below does nothing until a handler is
+			// stored. A void event returns without acting, and a bool event answers false.
+			this.m_onmouseenterDelegate = null;
+			this.m_onmouseleaveDelegate = null;
+			this.m_onmousewheelDelegate = null;
+			this.m_onactivateDelegate = null;
+			this.m_ondeactivateDelegate = null;
+			this.m_onfocusinDelegate = null;
+			this.m_onfocusoutDelegate = null;
+			this.m_ondragDelegate = null;
+			this.m_ondragendDelegate = null;
+			this.m_ondragenterDelegate = null;
+			this.m_ondragoverDelegate = null;
+			this.m_ondragleaveDelegate = null;
+			this.m_ondropDelegate = null;
+			this.m_onbeforecutDelegate = null;
+			this.m_oncutDelegate = null;
+			this.m_onbeforecopyDelegate = null;
+			this.m_oncopyDelegate = null;
+			this.m_onbeforepasteDelegate = null;
+			this.m_onpasteDelegate = null;
+			this.m_oncontextmenuDelegate = null;
+			this.m_onrowsdeleteDelegate = null;
+			this.m_onrowsinsertedDelegate = null;
+			this.m_oncellchangeDelegate = null;
+			this.m_onreadystatechangeDelegate = null;
+			this.m_onbeforeeditfocusDelegate = null;
+			this.m_onlayoutcompleteDelegate = null;
+			this.m_onpageDelegate = null;
+			this.m_onbeforedeactivateDelegate = null;
+			this.m_onbeforeactivateDelegate = null;
+			this.m_onmoveDelegate = null;
+			this.m_oncontrolselectDelegate = null;
+			this.m_onmovestartDelegate = null;
+			this.m_onmoveendDelegate = null;
+			this.m_onresizestartDelegate = null;
+			this.m_onresizeendDelegate = null;
+			this.m_onhelpDelegate = null;
+			this.m_onclickDelegate = null;
+			this.m_ondblclickDelegate = null;
+			this.m_onkeypressDelegate = null;
+			this.m_onkeydownDelegate = null;
+			this.m_onkeyupDelegate = null;
+			this.m_onmouseoutDelegate = null;
+			this.m_onmouseoverDelegate = null;
+			this.m_onmousemoveDelegate = null;
+			this.m_onmousedownDelegate = null;
+			this.m_onmouseupDelegate = null;
+			this.m_onselectstartDelegate = null;
+			this.m_onfilterchangeDelegate = null;
+			this.m_ondragstartDelegate = null;
+			this.m_onbeforeupdateDelegate = null;
+			this.m_onafterupdateDelegate = null;
+			this.m_onerrorupdateDelegate = null;
+			this.m_onrowexitDelegate = null;
+			this.m_onrowenterDelegate = null;
+			this.m_ondatasetchangedDelegate = null;
+			this.m_ondataavailableDelegate = null;
+			this.m_ondatasetcompleteDelegate = null;
+			this.m_onlosecaptureDelegate = null;
+			this.m_onpropertychangeDelegate = null;
+			this.m_onscrollDelegate = null;
+			this.m_onfocusDelegate = null;
+			this.m_onblurDelegate = null;
+			this.m_onresizeDelegate = null;
+		}
+
+				/// <summary>
+				/// Void events pass nothing back to the page. The null check only skips an
+				/// unregistered handler. An exception thrown by the handler is not caught here and
+				/// reaches whoever raised the event.
+				/// </summary>
+				public void onmouseenter()
+		{
+			if (this.m_onmouseenterDelegate != null)
+			{
+				this.m_onmouseenterDelegate();
+			}
+		}
+
+				public void onmouseleave()
+		{
+			if (this.m_onmouseleaveDelegate != null)
+			{
+				this.m_onmouseleaveDelegate();
+			}
+		}
+
+				/// <summary>
+				/// The &amp;&amp; short-circuits, so with no handler the delegate is never invoked
+				/// and the answer is false. Otherwise the handler's own result is returned
+				/// unchanged. Every bool event below follows this rule.
+				/// </summary>
+				public bool onmousewheel()
+		{
+			return this.m_onmousewheelDelegate != null && this.m_onmousewheelDelegate();
+		}
+
+				public void onactivate()
+		{
+			if (this.m_onactivateDelegate != null)
+			{
+				this.m_onactivateDelegate();
+			}
+		}
+
+				/// <summary>
+				/// Unlike onbeforedeactivate, this event returns nothing, so a handler cannot send
+				/// an answer back for it.
+				/// </summary>
+				public void ondeactivate()
+		{
+			if (this.m_ondeactivateDelegate != null)
+			{
+				this.m_ondeactivateDelegate();
+			}
+		}
+
+				public void onfocusin()
+		{
+			if (this.m_onfocusinDelegate != null)
+			{
+				this.m_onfocusinDelegate();
+			}
+		}
+
+				public void onfocusout()
+		{
+			if (this.m_onfocusoutDelegate != null)
+			{
+				this.m_onfocusoutDelegate();
+			}
+		}
+
+				public bool ondrag()
+		{
+			return this.m_ondragDelegate != null && this.m_ondragDelegate();
+		}
+
+				/// <summary>
+				/// Only ondrag, ondragenter, ondragover, ondrop and ondragstart return the
+				/// handler's answer. A handler for ondragend or ondragleave cannot pass a result
+				/// back.
+				/// </summary>
+				public void ondragend()
+		{
+			if (this.m_ondragendDelegate != null)
+			{
+				this.m_ondragendDelegate();
+			}
+		}
+
+				public bool ondragenter()
+		{
+			return this.m_ondragenterDelegate != null && this.m_ondragenterDelegate();
+		}
+
+				public bool ondragover()
+		{
+			return this.m_ondragoverDelegate != null && this.m_ondragoverDelegate();
+		}
+
+				public void ondragleave()
+		{
+			if (this.m_ondragleaveDelegate != null)
+			{
+				this.m_ondragleaveDelegate();
+			}
+		}
+
+				public bool ondrop()
+		{
+			return this.m_ondropDelegate != null && this.m_ondropDelegate();
+		}
+
+				public bool onbeforecut()
+		{
+			return this.m_onbeforecutDelegate != null && this.m_onbeforecutDelegate();
+		}
+
+				public bool oncut()
+		{
+			return this.m_oncutDelegate != null && this.m_oncutDelegate();
+		}
+
+				public bool onbeforecopy()
+		{
+			return this.m_onbeforecopyDelegate != null && this.m_onbeforecopyDelegate();
+		}
+
+				public bool oncopy()
+		{
+			return this.m_oncopyDelegate != null && this.m_oncopyDelegate();
+		}
+
+				public bool onbeforepaste()
+		{
+			return this.m_onbeforepasteDelegate != null && this.m_onbeforepasteDelegate();
+		}
+
+				public bool onpaste()
+		{
+			return this.m_onpasteDelegate != null && this.m_onpasteDelegate();
+		}
+
+				public bool oncontextmenu()
+		{
+			return this.m_oncontextmenuDelegate != null && this.m_oncontextmenuDelegate();
+		}
+
+				/// <summary>
+				/// The row, cell and data events here are void. Only onbeforeupdate, onerrorupdate
+				/// and onrowexit further down return an answer.
+				/// </summary>
+				public void onrowsdelete()
+		{
+			if (this.m_onrowsdeleteDelegate != null)
+			{
+				this.m_onrowsdeleteDelegate();
+			}
+		}
+
+				public void onrowsinserted()
+		{
+			if (this.m_onrowsinsertedDelegate != null)
+			{
+				this.m_onrowsinsertedDelegate();
+			}
+		}
+
+				public void oncellchange()
+		{
+			if (this.m_oncellchangeDelegate != null)
+			{
+				this.m_oncellchangeDelegate();
+			}
+		}
+
+				public void onreadystatechange()
+		{
+			if (this.m_onreadystatechangeDelegate != null)
+			{
+				this.m_onreadystatechangeDelegate();
+			}
+		}
+
+				public void onbeforeeditfocus()
+		{
+			if (this.m_onbeforeeditfocusDelegate != null)
+			{
+				this.m_onbeforeeditfocusDelegate();
+			}
+		}
+
+				public void onlayoutcomplete()
+		{
+			if (this.m_onlayoutcompleteDelegate != null)
+			{
+				this.m_onlayoutcompleteDelegate();
+			}
+		}
+
+				public void onpage()
+		{
+			if (this.m_onpageDelegate != null)
+			{
+				this.m_onpageDelegate();
+			}
+		}
+
+				/// <summary>
+				/// The before-activation pair returns the handler's answer. The activation events
+				/// themselves (onactivate, ondeactivate) are void.
+				/// </summary>
+				public bool onbeforedeactivate()
+		{
+			return this.m_onbeforedeactivateDelegate != null && this.m_onbeforedeactivateDelegate();
+		}
+
+				public bool onbeforeactivate()
+		{
+			return this.m_onbeforeactivateDelegate != null && this.m_onbeforeactivateDelegate();
+		}
+
+				public void onmove()
+		{
+			if (this.m_onmoveDelegate != null)
+			{
+				this.m_onmoveDelegate();
+			}
+		}
+
+				public bool oncontrolselect()
+		{
+			return this.m_oncontrolselectDelegate != null && this.m_oncontrolselectDelegate();
+		}
+
+				public bool onmovestart()
+		{
+			return this.m_onmovestartDelegate != null && this.m_onmovestartDelegate();
+		}
+
+				/// <summary>
+				/// Only onmovestart and onresizestart return an answer. Their end events and onmove
+				/// are void.
+				/// </summary>
+				public void onmoveend()
+		{
+			if (this.m_onmoveendDelegate != null)
+			{
+				this.m_onmoveendDelegate();
+			}
+		}
+
+				public bool onresizestart()
+		{
+			return this.m_onresizestartDelegate != null && this.m_onresizestartDelegate();
+		}
+
+				public void onresizeend()
+		{
+			if (this.m_onresizeendDelegate != null)
+			{
+				this.m_onresizeendDelegate();
+			}
+		}
+
+				public bool onhelp()
+		{
+			return this.m_onhelpDelegate != null && this.m_onhelpDelegate();
+		}
+
+				/// <summary>
+				/// With no handler, a click answers false, the same as a handler that returns
+				/// false. The caller cannot tell the two cases apart.
+				/// </summary>
+				public bool onclick()
+		{
+			return this.m_onclickDelegate != null && this.m_onclickDelegate();
+		}
+
+				public bool ondblclick()
+		{
+			return this.m_ondblclickDelegate != null && this.m_ondblclickDelegate();
+		}
+
+				public bool onkeypress()
+		{
+			return this.m_onkeypressDelegate != null && this.m_onkeypressDelegate();
+		}
+
+				/// <summary>
+				/// Only onkeypress returns an answer. A keydown or keyup handler cannot send one
+				/// back.
+				/// </summary>
+				public void onkeydown()
+		{
+			if (this.m_onkeydownDelegate != null)
+			{
+				this.m_onkeydownDelegate();
+			}
+		}
+
+				public void onkeyup()
+		{
+			if (this.m_onkeyupDelegate != null)
+			{
+				this.m_onkeyupDelegate();
+			}
+		}
+
+				/// <summary>
+				/// All plain mouse events are void. Among mouse actions, only onclick, ondblclick,
+				/// onmousewheel and oncontextmenu return the handler's answer.
+				/// </summary>
+				public void onmouseout()
+		{
+			if (this.m_onmouseoutDelegate != null)
+			{
+				this.m_onmouseoutDelegate();
+			}
+		}
+
+				public void onmouseover()
+		{
+			if (this.m_onmouseoverDelegate != null)
+			{
+				this.m_onmouseoverDelegate();
+			}
+		}
+
+				public void onmousemove()
+		{
+			if (this.m_onmousemoveDelegate != null)
+			{
+				this.m_onmousemoveDelegate();
+			}
+		}
+
+				public void onmousedown()
+		{
+			if (this.m_onmousedownDelegate != null)
+			{
+				this.m_onmousedownDelegate();
+			}
+		}
+
+				public void onmouseup()
+		{
+			if (this.m_onmouseupDelegate != null)
+			{
+				this.m_onmouseupDelegate();
+			}
+		}
+
+				public bool onselectstart()
+		{
+			return this.m_onselectstartDelegate != null && this.m_onselectstartDelegate();
+		}
+
+				public void onfilterchange()
+		{
+			if (this.m_onfilterchangeDelegate != null)
+			{
+				this.m_onfilterchangeDelegate();
+			}
+		}
+
+				public bool ondragstart()
+		{
+			return this.m_ondragstartDelegate != null && this.m_ondragstartDelegate();
+		}
+
+				public bool onbeforeupdate()
+		{
+			return this.m_onbeforeupdateDelegate != null && this.m_onbeforeupdateDelegate();
+		}
+
+				public void onafterupdate()
+		{
+			if (this.m_onafterupdateDelegate != null)
+			{
+				this.m_onafterupdateDelegate();
+			}
+		}
+
+				public bool onerrorupdate()
+		{
+			return this.m_onerrorupdateDelegate != null && this.m_onerrorupdateDelegate();
+		}
+
+				public bool onrowexit()
+		{
+			return this.m_onrowexitDelegate != null && this.m_onrowexitDelegate();
+		}
+
+				public void onrowenter()
+		{
+			if (this.m_onrowenterDelegate != null)
+			{
+				this.m_onrowenterDelegate();
+			}
+		}
+
+				public void ondatasetchanged()
+		{
+			if (this.m_ondatasetchangedDelegate != null)
+			{
+				this.m_ondatasetchangedDelegate();
+			}
+		}
+
+				public void ondataavailable()
+		{
+			if (this.m_ondataavailableDelegate != null)
+			{
+				this.m_ondataavailableDelegate();
+			}
+		}
+
+				public void ondatasetcomplete()
+		{
+			if (this.m_ondatasetcompleteDelegate != null)
+			{
+				this.m_ondatasetcompleteDelegate();
+			}
+		}
+
+				public void onlosecapture()
+		{
+			if (this.m_onlosecaptureDelegate != null)
+			{
+				this.m_onlosecaptureDelegate();
+			}
+		}
+
+				public void onpropertychange()
+		{
+			if (this.m_onpropertychangeDelegate != null)
+			{
+				this.m_onpropertychangeDelegate();
+			}
+		}
+
+				public void onscroll()
+		{
+			if (this.m_onscrollDelegate != null)
+			{
+				this.m_onscrollDelegate();
+			}
+		}
+
+				public void onfocus()
+		{
+			if (this.m_onfocusDelegate != null)
+			{
+				this.m_onfocusDelegate();
+			}
+		}
+
+				public void onblur()
+		{
+			if (this.m_onblurDelegate != null)
+			{
+				this.m_onblurDelegate();
+			}
+		}
+
+				public void onresize()
+		{
+			if (this.m_onresizeDelegate != null)
+			{
+				this.m_onresizeDelegate();
+			}
+		}
+	}
+}
