@@ -11,7 +11,7 @@ namespace mshtml
 	/// </summary>
 	[TypeLibType(((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)))]
 	[ClassInterface(ClassInterfaceType.None)]
-	public sealed class HTMLDocumentEvents2_SinkHelper
+	public sealed class HTMLDocumentEvents2_SinkHelper : HTMLDocumentEvents2
 	{
 		#region Fields (39) 
 

@@ -5,7 +5,7 @@ namespace mshtml
 	// Helper class for sinking CPBases
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]
-	public sealed class HTMLMapEvents_SinkHelper
+	public sealed class HTMLMapEvents_SinkHelper : HTMLMapEvents
 	{
 		// dwCookie is a data member added to enable the sink helper to
 		// remember the cookie identifying the sink

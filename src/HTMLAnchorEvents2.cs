@@ -1,0 +1,207 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+	/// <summary>
+	/// The events that the page engine raises into a connected sink, one method each, as
+	/// HTMLAnchorEvents2_SinkHelper implements them. A bool event hands the handler's answer back
+	/// to the engine; a void event only notifies.
+	/// </summary>
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface HTMLAnchorEvents2
+	{
+		bool oncontrolselect(IHTMLEventObj a);
+		bool onmovestart(IHTMLEventObj a);
+		void onmoveend(IHTMLEventObj a);
+		bool onresizestart(IHTMLEventObj a);
+		void onresizeend(IHTMLEventObj a);
+		bool onmousewheel(IHTMLEventObj a);
+		bool ondrag(IHTMLEventObj a);
+		void ondragend(IHTMLEventObj a);
+		bool ondragenter(IHTMLEventObj a);
+		bool ondragover(IHTMLEventObj a);
+		void ondragleave(IHTMLEventObj a);
+		bool ondrop(IHTMLEventObj a);
+		bool onbeforecut(IHTMLEventObj a);
+		bool oncut(IHTMLEventObj a);
+		bool onbeforecopy(IHTMLEventObj a);
+		bool oncopy(IHTMLEventObj a);
+		bool onbeforepaste(IHTMLEventObj a);
+		bool onpaste(IHTMLEventObj a);
+		bool oncontextmenu(IHTMLEventObj a);
+		void onrowsdelete(IHTMLEventObj a);
+		void onrowsinserted(IHTMLEventObj a);
+		void oncellchange(IHTMLEventObj a);
+		void onreadystatechange(IHTMLEventObj a);
+		void onlayoutcomplete(IHTMLEventObj a);
+		void onpage(IHTMLEventObj a);
+		void onmouseenter(IHTMLEventObj a);
+		void onmouseleave(IHTMLEventObj a);
+		void onactivate(IHTMLEventObj a);
+		void ondeactivate(IHTMLEventObj a);
+		bool onbeforedeactivate(IHTMLEventObj a);
+		bool onbeforeactivate(IHTMLEventObj a);
+		void onfocusin(IHTMLEventObj a);
+		void onfocusout(IHTMLEventObj a);
+		void onmove(IHTMLEventObj a);
+		bool onhelp(IHTMLEventObj a);
+		bool onclick(IHTMLEventObj a);
+		bool ondblclick(IHTMLEventObj a);
+		bool onkeypress(IHTMLEventObj a);
+		void onkeydown(IHTMLEventObj a);
+		void onkeyup(IHTMLEventObj a);
+		void onmouseout(IHTMLEventObj a);
+		void onmouseover(IHTMLEventObj a);
+		void onmousemove(IHTMLEventObj a);
+		void onmousedown(IHTMLEventObj a);
+		void onmouseup(IHTMLEventObj a);
+		bool onselectstart(IHTMLEventObj a);
+		void onfilterchange(IHTMLEventObj a);
+		bool ondragstart(IHTMLEventObj a);
+		bool onbeforeupdate(IHTMLEventObj a);
+		void onafterupdate(IHTMLEventObj a);
+		bool onerrorupdate(IHTMLEventObj a);
+		bool onrowexit(IHTMLEventObj a);
+		void onrowenter(IHTMLEventObj a);
+		void ondatasetchanged(IHTMLEventObj a);
+		void ondataavailable(IHTMLEventObj a);
+		void ondatasetcomplete(IHTMLEventObj a);
+		void onlosecapture(IHTMLEventObj a);
+		void onpropertychange(IHTMLEventObj a);
+		void onscroll(IHTMLEventObj a);
+		void onfocus(IHTMLEventObj a);
+		void onblur(IHTMLEventObj a);
+		void onresize(IHTMLEventObj a);
+	}
+
+	public delegate bool HTMLAnchorEvents2_oncontrolselectEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onmovestartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onmoveendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onresizestartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onresizeendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onmousewheelEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_ondragEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_ondragendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_ondragenterEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_ondragoverEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_ondragleaveEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_ondropEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onbeforecutEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_oncutEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onbeforecopyEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_oncopyEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onbeforepasteEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onpasteEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_oncontextmenuEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onrowsdeleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onrowsinsertedEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_oncellchangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onreadystatechangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onlayoutcompleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onpageEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onmouseenterEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onmouseleaveEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onactivateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_ondeactivateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onbeforedeactivateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onbeforeactivateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onfocusinEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onfocusoutEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onmoveEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onhelpEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onclickEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_ondblclickEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onkeypressEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onkeydownEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onkeyupEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onmouseoutEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onmouseoverEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onmousemoveEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onmousedownEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onmouseupEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onselectstartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onfilterchangeEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_ondragstartEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onbeforeupdateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onafterupdateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onerrorupdateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAnchorEvents2_onrowexitEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onrowenterEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_ondatasetchangedEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_ondataavailableEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_ondatasetcompleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onlosecaptureEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onpropertychangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onscrollEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onfocusEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onblurEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAnchorEvents2_onresizeEventHandler(IHTMLEventObj a);
+
+	public sealed partial class HTMLAnchorEvents2_SinkHelper
+	{
+		// The connection's cookie and one handler slot per event; EventProvider fills them.
+		internal int m_dwCookie;
+		internal HTMLAnchorEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+		internal HTMLAnchorEvents2_onmovestartEventHandler m_onmovestartDelegate;
+		internal HTMLAnchorEvents2_onmoveendEventHandler m_onmoveendDelegate;
+		internal HTMLAnchorEvents2_onresizestartEventHandler m_onresizestartDelegate;
+		internal HTMLAnchorEvents2_onresizeendEventHandler m_onresizeendDelegate;
+		internal HTMLAnchorEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+		internal HTMLAnchorEvents2_ondragEventHandler m_ondragDelegate;
+		internal HTMLAnchorEvents2_ondragendEventHandler m_ondragendDelegate;
+		internal HTMLAnchorEvents2_ondragenterEventHandler m_ondragenterDelegate;
+		internal HTMLAnchorEvents2_ondragoverEventHandler m_ondragoverDelegate;
+		internal HTMLAnchorEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+		internal HTMLAnchorEvents2_ondropEventHandler m_ondropDelegate;
+		internal HTMLAnchorEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+		internal HTMLAnchorEvents2_oncutEventHandler m_oncutDelegate;
+		internal HTMLAnchorEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+		internal HTMLAnchorEvents2_oncopyEventHandler m_oncopyDelegate;
+		internal HTMLAnchorEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+		internal HTMLAnchorEvents2_onpasteEventHandler m_onpasteDelegate;
+		internal HTMLAnchorEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+		internal HTMLAnchorEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+		internal HTMLAnchorEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+		internal HTMLAnchorEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+		internal HTMLAnchorEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+		internal HTMLAnchorEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+		internal HTMLAnchorEvents2_onpageEventHandler m_onpageDelegate;
+		internal HTMLAnchorEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+		internal HTMLAnchorEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+		internal HTMLAnchorEvents2_onactivateEventHandler m_onactivateDelegate;
+		internal HTMLAnchorEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+		internal HTMLAnchorEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+		internal HTMLAnchorEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+		internal HTMLAnchorEvents2_onfocusinEventHandler m_onfocusinDelegate;
+		internal HTMLAnchorEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+		internal HTMLAnchorEvents2_onmoveEventHandler m_onmoveDelegate;
+		internal HTMLAnchorEvents2_onhelpEventHandler m_onhelpDelegate;
+		internal HTMLAnchorEvents2_onclickEventHandler m_onclickDelegate;
+		internal HTMLAnchorEvents2_ondblclickEventHandler m_ondblclickDelegate;
+		internal HTMLAnchorEvents2_onkeypressEventHandler m_onkeypressDelegate;
+		internal HTMLAnchorEvents2_onkeydownEventHandler m_onkeydownDelegate;
+		internal HTMLAnchorEvents2_onkeyupEventHandler m_onkeyupDelegate;
+		internal HTMLAnchorEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+		internal HTMLAnchorEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+		internal HTMLAnchorEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+		internal HTMLAnchorEvents2_onmousedownEventHandler m_onmousedownDelegate;
+		internal HTMLAnchorEvents2_onmouseupEventHandler m_onmouseupDelegate;
+		internal HTMLAnchorEvents2_onselectstartEventHandler m_onselectstartDelegate;
+		internal HTMLAnchorEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+		internal HTMLAnchorEvents2_ondragstartEventHandler m_ondragstartDelegate;
+		internal HTMLAnchorEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+		internal HTMLAnchorEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+		internal HTMLAnchorEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+		internal HTMLAnchorEvents2_onrowexitEventHandler m_onrowexitDelegate;
+		internal HTMLAnchorEvents2_onrowenterEventHandler m_onrowenterDelegate;
+		internal HTMLAnchorEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+		internal HTMLAnchorEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+		internal HTMLAnchorEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+		internal HTMLAnchorEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+		internal HTMLAnchorEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+		internal HTMLAnchorEvents2_onscrollEventHandler m_onscrollDelegate;
+		internal HTMLAnchorEvents2_onfocusEventHandler m_onfocusDelegate;
+		internal HTMLAnchorEvents2_onblurEventHandler m_onblurDelegate;
+		internal HTMLAnchorEvents2_onresizeEventHandler m_onresizeDelegate;
+	}
+}

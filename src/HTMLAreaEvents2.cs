@@ -1,0 +1,207 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+	/// <summary>
+	/// The events that the page engine raises into a connected sink, one method each, as
+	/// HTMLAreaEvents2_SinkHelper implements them. A bool event hands the handler's answer back to
+	/// the engine; a void event only notifies.
+	/// </summary>
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface HTMLAreaEvents2
+	{
+		bool oncontrolselect(IHTMLEventObj a);
+		bool onmovestart(IHTMLEventObj a);
+		void onmoveend(IHTMLEventObj a);
+		bool onresizestart(IHTMLEventObj a);
+		void onresizeend(IHTMLEventObj a);
+		bool onmousewheel(IHTMLEventObj a);
+		bool ondrag(IHTMLEventObj a);
+		void ondragend(IHTMLEventObj a);
+		bool ondragenter(IHTMLEventObj a);
+		bool ondragover(IHTMLEventObj a);
+		void ondragleave(IHTMLEventObj a);
+		bool ondrop(IHTMLEventObj a);
+		bool onbeforecut(IHTMLEventObj a);
+		bool oncut(IHTMLEventObj a);
+		bool onbeforecopy(IHTMLEventObj a);
+		bool oncopy(IHTMLEventObj a);
+		bool onbeforepaste(IHTMLEventObj a);
+		bool onpaste(IHTMLEventObj a);
+		bool oncontextmenu(IHTMLEventObj a);
+		void onrowsdelete(IHTMLEventObj a);
+		void onrowsinserted(IHTMLEventObj a);
+		void oncellchange(IHTMLEventObj a);
+		void onreadystatechange(IHTMLEventObj a);
+		void onlayoutcomplete(IHTMLEventObj a);
+		void onpage(IHTMLEventObj a);
+		void onmouseenter(IHTMLEventObj a);
+		void onmouseleave(IHTMLEventObj a);
+		void onactivate(IHTMLEventObj a);
+		void ondeactivate(IHTMLEventObj a);
+		bool onbeforedeactivate(IHTMLEventObj a);
+		bool onbeforeactivate(IHTMLEventObj a);
+		void onfocusin(IHTMLEventObj a);
+		void onfocusout(IHTMLEventObj a);
+		void onmove(IHTMLEventObj a);
+		bool onhelp(IHTMLEventObj a);
+		bool onclick(IHTMLEventObj a);
+		bool ondblclick(IHTMLEventObj a);
+		bool onkeypress(IHTMLEventObj a);
+		void onkeydown(IHTMLEventObj a);
+		void onkeyup(IHTMLEventObj a);
+		void onmouseout(IHTMLEventObj a);
+		void onmouseover(IHTMLEventObj a);
+		void onmousemove(IHTMLEventObj a);
+		void onmousedown(IHTMLEventObj a);
+		void onmouseup(IHTMLEventObj a);
+		bool onselectstart(IHTMLEventObj a);
+		void onfilterchange(IHTMLEventObj a);
+		bool ondragstart(IHTMLEventObj a);
+		bool onbeforeupdate(IHTMLEventObj a);
+		void onafterupdate(IHTMLEventObj a);
+		bool onerrorupdate(IHTMLEventObj a);
+		bool onrowexit(IHTMLEventObj a);
+		void onrowenter(IHTMLEventObj a);
+		void ondatasetchanged(IHTMLEventObj a);
+		void ondataavailable(IHTMLEventObj a);
+		void ondatasetcomplete(IHTMLEventObj a);
+		void onlosecapture(IHTMLEventObj a);
+		void onpropertychange(IHTMLEventObj a);
+		void onscroll(IHTMLEventObj a);
+		void onfocus(IHTMLEventObj a);
+		void onblur(IHTMLEventObj a);
+		void onresize(IHTMLEventObj a);
+	}
+
+	public delegate bool HTMLAreaEvents2_oncontrolselectEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onmovestartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onmoveendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onresizestartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onresizeendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onmousewheelEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_ondragEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_ondragendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_ondragenterEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_ondragoverEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_ondragleaveEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_ondropEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onbeforecutEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_oncutEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onbeforecopyEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_oncopyEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onbeforepasteEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onpasteEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_oncontextmenuEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onrowsdeleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onrowsinsertedEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_oncellchangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onreadystatechangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onlayoutcompleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onpageEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onmouseenterEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onmouseleaveEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onactivateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_ondeactivateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onbeforedeactivateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onbeforeactivateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onfocusinEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onfocusoutEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onmoveEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onhelpEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onclickEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_ondblclickEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onkeypressEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onkeydownEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onkeyupEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onmouseoutEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onmouseoverEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onmousemoveEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onmousedownEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onmouseupEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onselectstartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onfilterchangeEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_ondragstartEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onbeforeupdateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onafterupdateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onerrorupdateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLAreaEvents2_onrowexitEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onrowenterEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_ondatasetchangedEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_ondataavailableEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_ondatasetcompleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onlosecaptureEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onpropertychangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onscrollEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onfocusEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onblurEventHandler(IHTMLEventObj a);
+	public delegate void HTMLAreaEvents2_onresizeEventHandler(IHTMLEventObj a);
+
+	public sealed partial class HTMLAreaEvents2_SinkHelper : HTMLAreaEvents2
+	{
+		// The connection's cookie and one handler slot per event; EventProvider fills them.
+		internal int m_dwCookie;
+		internal HTMLAreaEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+		internal HTMLAreaEvents2_onmovestartEventHandler m_onmovestartDelegate;
+		internal HTMLAreaEvents2_onmoveendEventHandler m_onmoveendDelegate;
+		internal HTMLAreaEvents2_onresizestartEventHandler m_onresizestartDelegate;
+		internal HTMLAreaEvents2_onresizeendEventHandler m_onresizeendDelegate;
+		internal HTMLAreaEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+		internal HTMLAreaEvents2_ondragEventHandler m_ondragDelegate;
+		internal HTMLAreaEvents2_ondragendEventHandler m_ondragendDelegate;
+		internal HTMLAreaEvents2_ondragenterEventHandler m_ondragenterDelegate;
+		internal HTMLAreaEvents2_ondragoverEventHandler m_ondragoverDelegate;
+		internal HTMLAreaEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+		internal HTMLAreaEvents2_ondropEventHandler m_ondropDelegate;
+		internal HTMLAreaEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+		internal HTMLAreaEvents2_oncutEventHandler m_oncutDelegate;
+		internal HTMLAreaEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+		internal HTMLAreaEvents2_oncopyEventHandler m_oncopyDelegate;
+		internal HTMLAreaEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+		internal HTMLAreaEvents2_onpasteEventHandler m_onpasteDelegate;
+		internal HTMLAreaEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+		internal HTMLAreaEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+		internal HTMLAreaEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+		internal HTMLAreaEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+		internal HTMLAreaEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+		internal HTMLAreaEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+		internal HTMLAreaEvents2_onpageEventHandler m_onpageDelegate;
+		internal HTMLAreaEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+		internal HTMLAreaEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+		internal HTMLAreaEvents2_onactivateEventHandler m_onactivateDelegate;
+		internal HTMLAreaEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+		internal HTMLAreaEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+		internal HTMLAreaEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+		internal HTMLAreaEvents2_onfocusinEventHandler m_onfocusinDelegate;
+		internal HTMLAreaEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+		internal HTMLAreaEvents2_onmoveEventHandler m_onmoveDelegate;
+		internal HTMLAreaEvents2_onhelpEventHandler m_onhelpDelegate;
+		internal HTMLAreaEvents2_onclickEventHandler m_onclickDelegate;
+		internal HTMLAreaEvents2_ondblclickEventHandler m_ondblclickDelegate;
+		internal HTMLAreaEvents2_onkeypressEventHandler m_onkeypressDelegate;
+		internal HTMLAreaEvents2_onkeydownEventHandler m_onkeydownDelegate;
+		internal HTMLAreaEvents2_onkeyupEventHandler m_onkeyupDelegate;
+		internal HTMLAreaEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+		internal HTMLAreaEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+		internal HTMLAreaEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+		internal HTMLAreaEvents2_onmousedownEventHandler m_onmousedownDelegate;
+		internal HTMLAreaEvents2_onmouseupEventHandler m_onmouseupDelegate;
+		internal HTMLAreaEvents2_onselectstartEventHandler m_onselectstartDelegate;
+		internal HTMLAreaEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+		internal HTMLAreaEvents2_ondragstartEventHandler m_ondragstartDelegate;
+		internal HTMLAreaEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+		internal HTMLAreaEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+		internal HTMLAreaEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+		internal HTMLAreaEvents2_onrowexitEventHandler m_onrowexitDelegate;
+		internal HTMLAreaEvents2_onrowenterEventHandler m_onrowenterDelegate;
+		internal HTMLAreaEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+		internal HTMLAreaEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+		internal HTMLAreaEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+		internal HTMLAreaEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+		internal HTMLAreaEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+		internal HTMLAreaEvents2_onscrollEventHandler m_onscrollDelegate;
+		internal HTMLAreaEvents2_onfocusEventHandler m_onfocusDelegate;
+		internal HTMLAreaEvents2_onblurEventHandler m_onblurDelegate;
+		internal HTMLAreaEvents2_onresizeEventHandler m_onresizeDelegate;
+	}
+}

@@ -1,0 +1,207 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+	/// <summary>
+	/// The events that the page engine raises into a connected sink, one method each, as
+	/// HTMLButtonElementEvents2_SinkHelper implements them. A bool event hands the handler's
+	/// answer back to the engine; a void event only notifies.
+	/// </summary>
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface HTMLButtonElementEvents2
+	{
+		bool oncontrolselect(IHTMLEventObj a);
+		bool onmovestart(IHTMLEventObj a);
+		void onmoveend(IHTMLEventObj a);
+		bool onresizestart(IHTMLEventObj a);
+		void onresizeend(IHTMLEventObj a);
+		bool onmousewheel(IHTMLEventObj a);
+		bool ondrag(IHTMLEventObj a);
+		void ondragend(IHTMLEventObj a);
+		bool ondragenter(IHTMLEventObj a);
+		bool ondragover(IHTMLEventObj a);
+		void ondragleave(IHTMLEventObj a);
+		bool ondrop(IHTMLEventObj a);
+		bool onbeforecut(IHTMLEventObj a);
+		bool oncut(IHTMLEventObj a);
+		bool onbeforecopy(IHTMLEventObj a);
+		bool oncopy(IHTMLEventObj a);
+		bool onbeforepaste(IHTMLEventObj a);
+		bool onpaste(IHTMLEventObj a);
+		bool oncontextmenu(IHTMLEventObj a);
+		void onrowsdelete(IHTMLEventObj a);
+		void onrowsinserted(IHTMLEventObj a);
+		void oncellchange(IHTMLEventObj a);
+		void onreadystatechange(IHTMLEventObj a);
+		void onlayoutcomplete(IHTMLEventObj a);
+		void onpage(IHTMLEventObj a);
+		void onmouseenter(IHTMLEventObj a);
+		void onmouseleave(IHTMLEventObj a);
+		void onactivate(IHTMLEventObj a);
+		void ondeactivate(IHTMLEventObj a);
+		bool onbeforedeactivate(IHTMLEventObj a);
+		bool onbeforeactivate(IHTMLEventObj a);
+		void onfocusin(IHTMLEventObj a);
+		void onfocusout(IHTMLEventObj a);
+		void onmove(IHTMLEventObj a);
+		bool onhelp(IHTMLEventObj a);
+		bool onclick(IHTMLEventObj a);
+		bool ondblclick(IHTMLEventObj a);
+		bool onkeypress(IHTMLEventObj a);
+		void onkeydown(IHTMLEventObj a);
+		void onkeyup(IHTMLEventObj a);
+		void onmouseout(IHTMLEventObj a);
+		void onmouseover(IHTMLEventObj a);
+		void onmousemove(IHTMLEventObj a);
+		void onmousedown(IHTMLEventObj a);
+		void onmouseup(IHTMLEventObj a);
+		bool onselectstart(IHTMLEventObj a);
+		void onfilterchange(IHTMLEventObj a);
+		bool ondragstart(IHTMLEventObj a);
+		bool onbeforeupdate(IHTMLEventObj a);
+		void onafterupdate(IHTMLEventObj a);
+		bool onerrorupdate(IHTMLEventObj a);
+		bool onrowexit(IHTMLEventObj a);
+		void onrowenter(IHTMLEventObj a);
+		void ondatasetchanged(IHTMLEventObj a);
+		void ondataavailable(IHTMLEventObj a);
+		void ondatasetcomplete(IHTMLEventObj a);
+		void onlosecapture(IHTMLEventObj a);
+		void onpropertychange(IHTMLEventObj a);
+		void onscroll(IHTMLEventObj a);
+		void onfocus(IHTMLEventObj a);
+		void onblur(IHTMLEventObj a);
+		void onresize(IHTMLEventObj a);
+	}
+
+	public delegate bool HTMLButtonElementEvents2_oncontrolselectEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onmovestartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onmoveendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onresizestartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onresizeendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onmousewheelEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_ondragEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_ondragendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_ondragenterEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_ondragoverEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_ondragleaveEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_ondropEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onbeforecutEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_oncutEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onbeforecopyEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_oncopyEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onbeforepasteEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onpasteEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_oncontextmenuEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onrowsdeleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onrowsinsertedEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_oncellchangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onreadystatechangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onlayoutcompleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onpageEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onmouseenterEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onmouseleaveEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onactivateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_ondeactivateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onbeforedeactivateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onbeforeactivateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onfocusinEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onfocusoutEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onmoveEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onhelpEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onclickEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_ondblclickEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onkeypressEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onkeydownEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onkeyupEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onmouseoutEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onmouseoverEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onmousemoveEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onmousedownEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onmouseupEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onselectstartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onfilterchangeEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_ondragstartEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onbeforeupdateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onafterupdateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onerrorupdateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLButtonElementEvents2_onrowexitEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onrowenterEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_ondatasetchangedEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_ondataavailableEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_ondatasetcompleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onlosecaptureEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onpropertychangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onscrollEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onfocusEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onblurEventHandler(IHTMLEventObj a);
+	public delegate void HTMLButtonElementEvents2_onresizeEventHandler(IHTMLEventObj a);
+
+	public sealed partial class HTMLButtonElementEvents2_SinkHelper : HTMLButtonElementEvents2
+	{
+		// The connection's cookie and one handler slot per event; EventProvider fills them.
+		internal int m_dwCookie;
+		internal HTMLButtonElementEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+		internal HTMLButtonElementEvents2_onmovestartEventHandler m_onmovestartDelegate;
+		internal HTMLButtonElementEvents2_onmoveendEventHandler m_onmoveendDelegate;
+		internal HTMLButtonElementEvents2_onresizestartEventHandler m_onresizestartDelegate;
+		internal HTMLButtonElementEvents2_onresizeendEventHandler m_onresizeendDelegate;
+		internal HTMLButtonElementEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+		internal HTMLButtonElementEvents2_ondragEventHandler m_ondragDelegate;
+		internal HTMLButtonElementEvents2_ondragendEventHandler m_ondragendDelegate;
+		internal HTMLButtonElementEvents2_ondragenterEventHandler m_ondragenterDelegate;
+		internal HTMLButtonElementEvents2_ondragoverEventHandler m_ondragoverDelegate;
+		internal HTMLButtonElementEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+		internal HTMLButtonElementEvents2_ondropEventHandler m_ondropDelegate;
+		internal HTMLButtonElementEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+		internal HTMLButtonElementEvents2_oncutEventHandler m_oncutDelegate;
+		internal HTMLButtonElementEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+		internal HTMLButtonElementEvents2_oncopyEventHandler m_oncopyDelegate;
+		internal HTMLButtonElementEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+		internal HTMLButtonElementEvents2_onpasteEventHandler m_onpasteDelegate;
+		internal HTMLButtonElementEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+		internal HTMLButtonElementEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+		internal HTMLButtonElementEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+		internal HTMLButtonElementEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+		internal HTMLButtonElementEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+		internal HTMLButtonElementEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+		internal HTMLButtonElementEvents2_onpageEventHandler m_onpageDelegate;
+		internal HTMLButtonElementEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+		internal HTMLButtonElementEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+		internal HTMLButtonElementEvents2_onactivateEventHandler m_onactivateDelegate;
+		internal HTMLButtonElementEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+		internal HTMLButtonElementEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+		internal HTMLButtonElementEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+		internal HTMLButtonElementEvents2_onfocusinEventHandler m_onfocusinDelegate;
+		internal HTMLButtonElementEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+		internal HTMLButtonElementEvents2_onmoveEventHandler m_onmoveDelegate;
+		internal HTMLButtonElementEvents2_onhelpEventHandler m_onhelpDelegate;
+		internal HTMLButtonElementEvents2_onclickEventHandler m_onclickDelegate;
+		internal HTMLButtonElementEvents2_ondblclickEventHandler m_ondblclickDelegate;
+		internal HTMLButtonElementEvents2_onkeypressEventHandler m_onkeypressDelegate;
+		internal HTMLButtonElementEvents2_onkeydownEventHandler m_onkeydownDelegate;
+		internal HTMLButtonElementEvents2_onkeyupEventHandler m_onkeyupDelegate;
+		internal HTMLButtonElementEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+		internal HTMLButtonElementEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+		internal HTMLButtonElementEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+		internal HTMLButtonElementEvents2_onmousedownEventHandler m_onmousedownDelegate;
+		internal HTMLButtonElementEvents2_onmouseupEventHandler m_onmouseupDelegate;
+		internal HTMLButtonElementEvents2_onselectstartEventHandler m_onselectstartDelegate;
+		internal HTMLButtonElementEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+		internal HTMLButtonElementEvents2_ondragstartEventHandler m_ondragstartDelegate;
+		internal HTMLButtonElementEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+		internal HTMLButtonElementEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+		internal HTMLButtonElementEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+		internal HTMLButtonElementEvents2_onrowexitEventHandler m_onrowexitDelegate;
+		internal HTMLButtonElementEvents2_onrowenterEventHandler m_onrowenterDelegate;
+		internal HTMLButtonElementEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+		internal HTMLButtonElementEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+		internal HTMLButtonElementEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+		internal HTMLButtonElementEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+		internal HTMLButtonElementEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+		internal HTMLButtonElementEvents2_onscrollEventHandler m_onscrollDelegate;
+		internal HTMLButtonElementEvents2_onfocusEventHandler m_onfocusDelegate;
+		internal HTMLButtonElementEvents2_onblurEventHandler m_onblurDelegate;
+		internal HTMLButtonElementEvents2_onresizeEventHandler m_onresizeDelegate;
+	}
+}

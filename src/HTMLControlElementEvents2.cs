@@ -1,0 +1,207 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+	/// <summary>
+	/// The events that the page engine raises into a connected sink, one method each, as
+	/// HTMLControlElementEvents2_SinkHelper implements them. A bool event hands the handler's
+	/// answer back to the engine; a void event only notifies.
+	/// </summary>
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface HTMLControlElementEvents2
+	{
+		bool oncontrolselect(IHTMLEventObj a);
+		bool onmovestart(IHTMLEventObj a);
+		void onmoveend(IHTMLEventObj a);
+		bool onresizestart(IHTMLEventObj a);
+		void onresizeend(IHTMLEventObj a);
+		bool onmousewheel(IHTMLEventObj a);
+		bool ondrag(IHTMLEventObj a);
+		void ondragend(IHTMLEventObj a);
+		bool ondragenter(IHTMLEventObj a);
+		bool ondragover(IHTMLEventObj a);
+		void ondragleave(IHTMLEventObj a);
+		bool ondrop(IHTMLEventObj a);
+		bool onbeforecut(IHTMLEventObj a);
+		bool oncut(IHTMLEventObj a);
+		bool onbeforecopy(IHTMLEventObj a);
+		bool oncopy(IHTMLEventObj a);
+		bool onbeforepaste(IHTMLEventObj a);
+		bool onpaste(IHTMLEventObj a);
+		bool oncontextmenu(IHTMLEventObj a);
+		void onrowsdelete(IHTMLEventObj a);
+		void onrowsinserted(IHTMLEventObj a);
+		void oncellchange(IHTMLEventObj a);
+		void onreadystatechange(IHTMLEventObj a);
+		void onlayoutcomplete(IHTMLEventObj a);
+		void onpage(IHTMLEventObj a);
+		void onmouseenter(IHTMLEventObj a);
+		void onmouseleave(IHTMLEventObj a);
+		void onactivate(IHTMLEventObj a);
+		void ondeactivate(IHTMLEventObj a);
+		bool onbeforedeactivate(IHTMLEventObj a);
+		bool onbeforeactivate(IHTMLEventObj a);
+		void onfocusin(IHTMLEventObj a);
+		void onfocusout(IHTMLEventObj a);
+		void onmove(IHTMLEventObj a);
+		bool onhelp(IHTMLEventObj a);
+		bool onclick(IHTMLEventObj a);
+		bool ondblclick(IHTMLEventObj a);
+		bool onkeypress(IHTMLEventObj a);
+		void onkeydown(IHTMLEventObj a);
+		void onkeyup(IHTMLEventObj a);
+		void onmouseout(IHTMLEventObj a);
+		void onmouseover(IHTMLEventObj a);
+		void onmousemove(IHTMLEventObj a);
+		void onmousedown(IHTMLEventObj a);
+		void onmouseup(IHTMLEventObj a);
+		bool onselectstart(IHTMLEventObj a);
+		void onfilterchange(IHTMLEventObj a);
+		bool ondragstart(IHTMLEventObj a);
+		bool onbeforeupdate(IHTMLEventObj a);
+		void onafterupdate(IHTMLEventObj a);
+		bool onerrorupdate(IHTMLEventObj a);
+		bool onrowexit(IHTMLEventObj a);
+		void onrowenter(IHTMLEventObj a);
+		void ondatasetchanged(IHTMLEventObj a);
+		void ondataavailable(IHTMLEventObj a);
+		void ondatasetcomplete(IHTMLEventObj a);
+		void onlosecapture(IHTMLEventObj a);
+		void onpropertychange(IHTMLEventObj a);
+		void onscroll(IHTMLEventObj a);
+		void onfocus(IHTMLEventObj a);
+		void onblur(IHTMLEventObj a);
+		void onresize(IHTMLEventObj a);
+	}
+
+	public delegate bool HTMLControlElementEvents2_oncontrolselectEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onmovestartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onmoveendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onresizestartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onresizeendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onmousewheelEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_ondragEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_ondragendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_ondragenterEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_ondragoverEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_ondragleaveEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_ondropEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onbeforecutEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_oncutEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onbeforecopyEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_oncopyEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onbeforepasteEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onpasteEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_oncontextmenuEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onrowsdeleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onrowsinsertedEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_oncellchangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onreadystatechangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onlayoutcompleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onpageEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onmouseenterEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onmouseleaveEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onactivateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_ondeactivateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onbeforedeactivateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onbeforeactivateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onfocusinEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onfocusoutEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onmoveEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onhelpEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onclickEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_ondblclickEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onkeypressEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onkeydownEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onkeyupEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onmouseoutEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onmouseoverEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onmousemoveEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onmousedownEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onmouseupEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onselectstartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onfilterchangeEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_ondragstartEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onbeforeupdateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onafterupdateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onerrorupdateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLControlElementEvents2_onrowexitEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onrowenterEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_ondatasetchangedEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_ondataavailableEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_ondatasetcompleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onlosecaptureEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onpropertychangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onscrollEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onfocusEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onblurEventHandler(IHTMLEventObj a);
+	public delegate void HTMLControlElementEvents2_onresizeEventHandler(IHTMLEventObj a);
+
+	public sealed partial class HTMLControlElementEvents2_SinkHelper : HTMLControlElementEvents2
+	{
+		// The connection's cookie and one handler slot per event; EventProvider fills them.
+		internal int m_dwCookie;
+		internal HTMLControlElementEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+		internal HTMLControlElementEvents2_onmovestartEventHandler m_onmovestartDelegate;
+		internal HTMLControlElementEvents2_onmoveendEventHandler m_onmoveendDelegate;
+		internal HTMLControlElementEvents2_onresizestartEventHandler m_onresizestartDelegate;
+		internal HTMLControlElementEvents2_onresizeendEventHandler m_onresizeendDelegate;
+		internal HTMLControlElementEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+		internal HTMLControlElementEvents2_ondragEventHandler m_ondragDelegate;
+		internal HTMLControlElementEvents2_ondragendEventHandler m_ondragendDelegate;
+		internal HTMLControlElementEvents2_ondragenterEventHandler m_ondragenterDelegate;
+		internal HTMLControlElementEvents2_ondragoverEventHandler m_ondragoverDelegate;
+		internal HTMLControlElementEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+		internal HTMLControlElementEvents2_ondropEventHandler m_ondropDelegate;
+		internal HTMLControlElementEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+		internal HTMLControlElementEvents2_oncutEventHandler m_oncutDelegate;
+		internal HTMLControlElementEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+		internal HTMLControlElementEvents2_oncopyEventHandler m_oncopyDelegate;
+		internal HTMLControlElementEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+		internal HTMLControlElementEvents2_onpasteEventHandler m_onpasteDelegate;
+		internal HTMLControlElementEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+		internal HTMLControlElementEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+		internal HTMLControlElementEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+		internal HTMLControlElementEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+		internal HTMLControlElementEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+		internal HTMLControlElementEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+		internal HTMLControlElementEvents2_onpageEventHandler m_onpageDelegate;
+		internal HTMLControlElementEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+		internal HTMLControlElementEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+		internal HTMLControlElementEvents2_onactivateEventHandler m_onactivateDelegate;
+		internal HTMLControlElementEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+		internal HTMLControlElementEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+		internal HTMLControlElementEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+		internal HTMLControlElementEvents2_onfocusinEventHandler m_onfocusinDelegate;
+		internal HTMLControlElementEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+		internal HTMLControlElementEvents2_onmoveEventHandler m_onmoveDelegate;
+		internal HTMLControlElementEvents2_onhelpEventHandler m_onhelpDelegate;
+		internal HTMLControlElementEvents2_onclickEventHandler m_onclickDelegate;
+		internal HTMLControlElementEvents2_ondblclickEventHandler m_ondblclickDelegate;
+		internal HTMLControlElementEvents2_onkeypressEventHandler m_onkeypressDelegate;
+		internal HTMLControlElementEvents2_onkeydownEventHandler m_onkeydownDelegate;
+		internal HTMLControlElementEvents2_onkeyupEventHandler m_onkeyupDelegate;
+		internal HTMLControlElementEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+		internal HTMLControlElementEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+		internal HTMLControlElementEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+		internal HTMLControlElementEvents2_onmousedownEventHandler m_onmousedownDelegate;
+		internal HTMLControlElementEvents2_onmouseupEventHandler m_onmouseupDelegate;
+		internal HTMLControlElementEvents2_onselectstartEventHandler m_onselectstartDelegate;
+		internal HTMLControlElementEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+		internal HTMLControlElementEvents2_ondragstartEventHandler m_ondragstartDelegate;
+		internal HTMLControlElementEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+		internal HTMLControlElementEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+		internal HTMLControlElementEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+		internal HTMLControlElementEvents2_onrowexitEventHandler m_onrowexitDelegate;
+		internal HTMLControlElementEvents2_onrowenterEventHandler m_onrowenterDelegate;
+		internal HTMLControlElementEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+		internal HTMLControlElementEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+		internal HTMLControlElementEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+		internal HTMLControlElementEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+		internal HTMLControlElementEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+		internal HTMLControlElementEvents2_onscrollEventHandler m_onscrollDelegate;
+		internal HTMLControlElementEvents2_onfocusEventHandler m_onfocusDelegate;
+		internal HTMLControlElementEvents2_onblurEventHandler m_onblurDelegate;
+		internal HTMLControlElementEvents2_onresizeEventHandler m_onresizeDelegate;
+	}
+}

@@ -1,0 +1,207 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+	/// <summary>
+	/// The events that the page engine raises into a connected sink, one method each, as
+	/// HTMLLabelEvents2_SinkHelper implements them. A bool event hands the handler's answer back
+	/// to the engine; a void event only notifies.
+	/// </summary>
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface HTMLLabelEvents2
+	{
+		bool oncontrolselect(IHTMLEventObj eventattributes);
+		bool onmovestart(IHTMLEventObj eventattributes);
+		void onmoveend(IHTMLEventObj eventattributes);
+		bool onresizestart(IHTMLEventObj eventattributes);
+		void onresizeend(IHTMLEventObj eventattributes);
+		bool onmousewheel(IHTMLEventObj eventattributes);
+		bool ondrag(IHTMLEventObj eventattributes);
+		void ondragend(IHTMLEventObj eventattributes);
+		bool ondragenter(IHTMLEventObj eventattributes);
+		bool ondragover(IHTMLEventObj eventattributes);
+		void ondragleave(IHTMLEventObj eventattributes);
+		bool ondrop(IHTMLEventObj eventattributes);
+		bool onbeforecut(IHTMLEventObj eventattributes);
+		bool oncut(IHTMLEventObj eventattributes);
+		bool onbeforecopy(IHTMLEventObj eventattributes);
+		bool oncopy(IHTMLEventObj eventattributes);
+		bool onbeforepaste(IHTMLEventObj eventattributes);
+		bool onpaste(IHTMLEventObj eventattributes);
+		bool oncontextmenu(IHTMLEventObj eventattributes);
+		void onrowsdelete(IHTMLEventObj eventattributes);
+		void onrowsinserted(IHTMLEventObj eventattributes);
+		void oncellchange(IHTMLEventObj eventattributes);
+		void onreadystatechange(IHTMLEventObj eventattributes);
+		void onlayoutcomplete(IHTMLEventObj eventattributes);
+		void onpage(IHTMLEventObj eventattributes);
+		void onmouseenter(IHTMLEventObj eventattributes);
+		void onmouseleave(IHTMLEventObj eventattributes);
+		void onactivate(IHTMLEventObj eventattributes);
+		void ondeactivate(IHTMLEventObj eventattributes);
+		bool onbeforedeactivate(IHTMLEventObj eventattributes);
+		bool onbeforeactivate(IHTMLEventObj eventattributes);
+		void onfocusin(IHTMLEventObj eventattributes);
+		void onfocusout(IHTMLEventObj eventattributes);
+		void onmove(IHTMLEventObj eventattributes);
+		bool onhelp(IHTMLEventObj eventattributes);
+		bool onclick(IHTMLEventObj eventattributes);
+		bool ondblclick(IHTMLEventObj eventattributes);
+		bool onkeypress(IHTMLEventObj eventattributes);
+		void onkeydown(IHTMLEventObj eventattributes);
+		void onkeyup(IHTMLEventObj eventattributes);
+		void onmouseout(IHTMLEventObj eventattributes);
+		void onmouseover(IHTMLEventObj eventattributes);
+		void onmousemove(IHTMLEventObj eventattributes);
+		void onmousedown(IHTMLEventObj eventattributes);
+		void onmouseup(IHTMLEventObj eventattributes);
+		bool onselectstart(IHTMLEventObj eventattributes);
+		void onfilterchange(IHTMLEventObj eventattributes);
+		bool ondragstart(IHTMLEventObj eventattributes);
+		bool onbeforeupdate(IHTMLEventObj eventattributes);
+		void onafterupdate(IHTMLEventObj eventattributes);
+		bool onerrorupdate(IHTMLEventObj eventattributes);
+		bool onrowexit(IHTMLEventObj eventattributes);
+		void onrowenter(IHTMLEventObj eventattributes);
+		void ondatasetchanged(IHTMLEventObj eventattributes);
+		void ondataavailable(IHTMLEventObj eventattributes);
+		void ondatasetcomplete(IHTMLEventObj eventattributes);
+		void onlosecapture(IHTMLEventObj eventattributes);
+		void onpropertychange(IHTMLEventObj eventattributes);
+		void onscroll(IHTMLEventObj eventattributes);
+		void onfocus(IHTMLEventObj eventattributes);
+		void onblur(IHTMLEventObj eventattributes);
+		void onresize(IHTMLEventObj eventattributes);
+	}
+
+	public delegate bool HTMLLabelEvents2_oncontrolselectEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onmovestartEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onmoveendEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onresizestartEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onresizeendEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onmousewheelEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_ondragEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_ondragendEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_ondragenterEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_ondragoverEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_ondragleaveEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_ondropEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onbeforecutEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_oncutEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onbeforecopyEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_oncopyEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onbeforepasteEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onpasteEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_oncontextmenuEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onrowsdeleteEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onrowsinsertedEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_oncellchangeEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onreadystatechangeEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onlayoutcompleteEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onpageEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onmouseenterEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onmouseleaveEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onactivateEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_ondeactivateEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onbeforedeactivateEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onbeforeactivateEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onfocusinEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onfocusoutEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onmoveEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onhelpEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onclickEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_ondblclickEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onkeypressEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onkeydownEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onkeyupEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onmouseoutEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onmouseoverEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onmousemoveEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onmousedownEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onmouseupEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onselectstartEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onfilterchangeEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_ondragstartEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onbeforeupdateEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onafterupdateEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onerrorupdateEventHandler(IHTMLEventObj eventattributes);
+	public delegate bool HTMLLabelEvents2_onrowexitEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onrowenterEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_ondatasetchangedEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_ondataavailableEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_ondatasetcompleteEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onlosecaptureEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onpropertychangeEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onscrollEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onfocusEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onblurEventHandler(IHTMLEventObj eventattributes);
+	public delegate void HTMLLabelEvents2_onresizeEventHandler(IHTMLEventObj eventattributes);
+
+	public sealed partial class HTMLLabelEvents2_SinkHelper
+	{
+		// The connection's cookie and one handler slot per event; EventProvider fills them.
+		internal int m_dwCookie;
+		internal HTMLLabelEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+		internal HTMLLabelEvents2_onmovestartEventHandler m_onmovestartDelegate;
+		internal HTMLLabelEvents2_onmoveendEventHandler m_onmoveendDelegate;
+		internal HTMLLabelEvents2_onresizestartEventHandler m_onresizestartDelegate;
+		internal HTMLLabelEvents2_onresizeendEventHandler m_onresizeendDelegate;
+		internal HTMLLabelEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+		internal HTMLLabelEvents2_ondragEventHandler m_ondragDelegate;
+		internal HTMLLabelEvents2_ondragendEventHandler m_ondragendDelegate;
+		internal HTMLLabelEvents2_ondragenterEventHandler m_ondragenterDelegate;
+		internal HTMLLabelEvents2_ondragoverEventHandler m_ondragoverDelegate;
+		internal HTMLLabelEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+		internal HTMLLabelEvents2_ondropEventHandler m_ondropDelegate;
+		internal HTMLLabelEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+		internal HTMLLabelEvents2_oncutEventHandler m_oncutDelegate;
+		internal HTMLLabelEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+		internal HTMLLabelEvents2_oncopyEventHandler m_oncopyDelegate;
+		internal HTMLLabelEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+		internal HTMLLabelEvents2_onpasteEventHandler m_onpasteDelegate;
+		internal HTMLLabelEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+		internal HTMLLabelEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+		internal HTMLLabelEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+		internal HTMLLabelEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+		internal HTMLLabelEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+		internal HTMLLabelEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+		internal HTMLLabelEvents2_onpageEventHandler m_onpageDelegate;
+		internal HTMLLabelEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+		internal HTMLLabelEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+		internal HTMLLabelEvents2_onactivateEventHandler m_onactivateDelegate;
+		internal HTMLLabelEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+		internal HTMLLabelEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+		internal HTMLLabelEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+		internal HTMLLabelEvents2_onfocusinEventHandler m_onfocusinDelegate;
+		internal HTMLLabelEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+		internal HTMLLabelEvents2_onmoveEventHandler m_onmoveDelegate;
+		internal HTMLLabelEvents2_onhelpEventHandler m_onhelpDelegate;
+		internal HTMLLabelEvents2_onclickEventHandler m_onclickDelegate;
+		internal HTMLLabelEvents2_ondblclickEventHandler m_ondblclickDelegate;
+		internal HTMLLabelEvents2_onkeypressEventHandler m_onkeypressDelegate;
+		internal HTMLLabelEvents2_onkeydownEventHandler m_onkeydownDelegate;
+		internal HTMLLabelEvents2_onkeyupEventHandler m_onkeyupDelegate;
+		internal HTMLLabelEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+		internal HTMLLabelEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+		internal HTMLLabelEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+		internal HTMLLabelEvents2_onmousedownEventHandler m_onmousedownDelegate;
+		internal HTMLLabelEvents2_onmouseupEventHandler m_onmouseupDelegate;
+		internal HTMLLabelEvents2_onselectstartEventHandler m_onselectstartDelegate;
+		internal HTMLLabelEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+		internal HTMLLabelEvents2_ondragstartEventHandler m_ondragstartDelegate;
+		internal HTMLLabelEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+		internal HTMLLabelEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+		internal HTMLLabelEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+		internal HTMLLabelEvents2_onrowexitEventHandler m_onrowexitDelegate;
+		internal HTMLLabelEvents2_onrowenterEventHandler m_onrowenterDelegate;
+		internal HTMLLabelEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+		internal HTMLLabelEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+		internal HTMLLabelEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+		internal HTMLLabelEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+		internal HTMLLabelEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+		internal HTMLLabelEvents2_onscrollEventHandler m_onscrollDelegate;
+		internal HTMLLabelEvents2_onfocusEventHandler m_onfocusDelegate;
+		internal HTMLLabelEvents2_onblurEventHandler m_onblurDelegate;
+		internal HTMLLabelEvents2_onresizeEventHandler m_onresizeDelegate;
+	}
+}

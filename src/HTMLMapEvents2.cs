@@ -1,0 +1,207 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+	/// <summary>
+	/// The events that the page engine raises into a connected sink, one method each, as
+	/// HTMLMapEvents2_SinkHelper implements them. A bool event hands the handler's answer back to
+	/// the engine; a void event only notifies.
+	/// </summary>
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface HTMLMapEvents2
+	{
+		bool oncontrolselect(IHTMLEventObj a);
+		bool onmovestart(IHTMLEventObj a);
+		void onmoveend(IHTMLEventObj a);
+		bool onresizestart(IHTMLEventObj a);
+		void onresizeend(IHTMLEventObj a);
+		bool onmousewheel(IHTMLEventObj a);
+		bool ondrag(IHTMLEventObj a);
+		void ondragend(IHTMLEventObj a);
+		bool ondragenter(IHTMLEventObj a);
+		bool ondragover(IHTMLEventObj a);
+		void ondragleave(IHTMLEventObj a);
+		bool ondrop(IHTMLEventObj a);
+		bool onbeforecut(IHTMLEventObj a);
+		bool oncut(IHTMLEventObj a);
+		bool onbeforecopy(IHTMLEventObj a);
+		bool oncopy(IHTMLEventObj a);
+		bool onbeforepaste(IHTMLEventObj a);
+		bool onpaste(IHTMLEventObj a);
+		bool oncontextmenu(IHTMLEventObj a);
+		void onrowsdelete(IHTMLEventObj a);
+		void onrowsinserted(IHTMLEventObj a);
+		void oncellchange(IHTMLEventObj a);
+		void onreadystatechange(IHTMLEventObj a);
+		void onlayoutcomplete(IHTMLEventObj a);
+		void onpage(IHTMLEventObj a);
+		void onmouseenter(IHTMLEventObj a);
+		void onmouseleave(IHTMLEventObj a);
+		void onactivate(IHTMLEventObj a);
+		void ondeactivate(IHTMLEventObj a);
+		bool onbeforedeactivate(IHTMLEventObj a);
+		bool onbeforeactivate(IHTMLEventObj a);
+		void onfocusin(IHTMLEventObj a);
+		void onfocusout(IHTMLEventObj a);
+		void onmove(IHTMLEventObj a);
+		bool onhelp(IHTMLEventObj a);
+		bool onclick(IHTMLEventObj a);
+		bool ondblclick(IHTMLEventObj a);
+		bool onkeypress(IHTMLEventObj a);
+		void onkeydown(IHTMLEventObj a);
+		void onkeyup(IHTMLEventObj a);
+		void onmouseout(IHTMLEventObj a);
+		void onmouseover(IHTMLEventObj a);
+		void onmousemove(IHTMLEventObj a);
+		void onmousedown(IHTMLEventObj a);
+		void onmouseup(IHTMLEventObj a);
+		bool onselectstart(IHTMLEventObj a);
+		void onfilterchange(IHTMLEventObj a);
+		bool ondragstart(IHTMLEventObj a);
+		bool onbeforeupdate(IHTMLEventObj a);
+		void onafterupdate(IHTMLEventObj a);
+		bool onerrorupdate(IHTMLEventObj a);
+		bool onrowexit(IHTMLEventObj a);
+		void onrowenter(IHTMLEventObj a);
+		void ondatasetchanged(IHTMLEventObj a);
+		void ondataavailable(IHTMLEventObj a);
+		void ondatasetcomplete(IHTMLEventObj a);
+		void onlosecapture(IHTMLEventObj a);
+		void onpropertychange(IHTMLEventObj a);
+		void onscroll(IHTMLEventObj a);
+		void onfocus(IHTMLEventObj a);
+		void onblur(IHTMLEventObj a);
+		void onresize(IHTMLEventObj a);
+	}
+
+	public delegate bool HTMLMapEvents2_oncontrolselectEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onmovestartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onmoveendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onresizestartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onresizeendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onmousewheelEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_ondragEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_ondragendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_ondragenterEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_ondragoverEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_ondragleaveEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_ondropEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onbeforecutEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_oncutEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onbeforecopyEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_oncopyEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onbeforepasteEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onpasteEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_oncontextmenuEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onrowsdeleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onrowsinsertedEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_oncellchangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onreadystatechangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onlayoutcompleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onpageEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onmouseenterEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onmouseleaveEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onactivateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_ondeactivateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onbeforedeactivateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onbeforeactivateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onfocusinEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onfocusoutEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onmoveEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onhelpEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onclickEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_ondblclickEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onkeypressEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onkeydownEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onkeyupEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onmouseoutEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onmouseoverEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onmousemoveEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onmousedownEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onmouseupEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onselectstartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onfilterchangeEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_ondragstartEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onbeforeupdateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onafterupdateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onerrorupdateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLMapEvents2_onrowexitEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onrowenterEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_ondatasetchangedEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_ondataavailableEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_ondatasetcompleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onlosecaptureEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onpropertychangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onscrollEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onfocusEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onblurEventHandler(IHTMLEventObj a);
+	public delegate void HTMLMapEvents2_onresizeEventHandler(IHTMLEventObj a);
+
+	public sealed partial class HTMLMapEvents2_SinkHelper : HTMLMapEvents2
+	{
+		// The connection's cookie and one handler slot per event; EventProvider fills them.
+		internal int m_dwCookie;
+		internal HTMLMapEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+		internal HTMLMapEvents2_onmovestartEventHandler m_onmovestartDelegate;
+		internal HTMLMapEvents2_onmoveendEventHandler m_onmoveendDelegate;
+		internal HTMLMapEvents2_onresizestartEventHandler m_onresizestartDelegate;
+		internal HTMLMapEvents2_onresizeendEventHandler m_onresizeendDelegate;
+		internal HTMLMapEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+		internal HTMLMapEvents2_ondragEventHandler m_ondragDelegate;
+		internal HTMLMapEvents2_ondragendEventHandler m_ondragendDelegate;
+		internal HTMLMapEvents2_ondragenterEventHandler m_ondragenterDelegate;
+		internal HTMLMapEvents2_ondragoverEventHandler m_ondragoverDelegate;
+		internal HTMLMapEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+		internal HTMLMapEvents2_ondropEventHandler m_ondropDelegate;
+		internal HTMLMapEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+		internal HTMLMapEvents2_oncutEventHandler m_oncutDelegate;
+		internal HTMLMapEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+		internal HTMLMapEvents2_oncopyEventHandler m_oncopyDelegate;
+		internal HTMLMapEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+		internal HTMLMapEvents2_onpasteEventHandler m_onpasteDelegate;
+		internal HTMLMapEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+		internal HTMLMapEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+		internal HTMLMapEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+		internal HTMLMapEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+		internal HTMLMapEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+		internal HTMLMapEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+		internal HTMLMapEvents2_onpageEventHandler m_onpageDelegate;
+		internal HTMLMapEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+		internal HTMLMapEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+		internal HTMLMapEvents2_onactivateEventHandler m_onactivateDelegate;
+		internal HTMLMapEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+		internal HTMLMapEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+		internal HTMLMapEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+		internal HTMLMapEvents2_onfocusinEventHandler m_onfocusinDelegate;
+		internal HTMLMapEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+		internal HTMLMapEvents2_onmoveEventHandler m_onmoveDelegate;
+		internal HTMLMapEvents2_onhelpEventHandler m_onhelpDelegate;
+		internal HTMLMapEvents2_onclickEventHandler m_onclickDelegate;
+		internal HTMLMapEvents2_ondblclickEventHandler m_ondblclickDelegate;
+		internal HTMLMapEvents2_onkeypressEventHandler m_onkeypressDelegate;
+		internal HTMLMapEvents2_onkeydownEventHandler m_onkeydownDelegate;
+		internal HTMLMapEvents2_onkeyupEventHandler m_onkeyupDelegate;
+		internal HTMLMapEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+		internal HTMLMapEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+		internal HTMLMapEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+		internal HTMLMapEvents2_onmousedownEventHandler m_onmousedownDelegate;
+		internal HTMLMapEvents2_onmouseupEventHandler m_onmouseupDelegate;
+		internal HTMLMapEvents2_onselectstartEventHandler m_onselectstartDelegate;
+		internal HTMLMapEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+		internal HTMLMapEvents2_ondragstartEventHandler m_ondragstartDelegate;
+		internal HTMLMapEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+		internal HTMLMapEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+		internal HTMLMapEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+		internal HTMLMapEvents2_onrowexitEventHandler m_onrowexitDelegate;
+		internal HTMLMapEvents2_onrowenterEventHandler m_onrowenterDelegate;
+		internal HTMLMapEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+		internal HTMLMapEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+		internal HTMLMapEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+		internal HTMLMapEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+		internal HTMLMapEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+		internal HTMLMapEvents2_onscrollEventHandler m_onscrollDelegate;
+		internal HTMLMapEvents2_onfocusEventHandler m_onfocusDelegate;
+		internal HTMLMapEvents2_onblurEventHandler m_onblurDelegate;
+		internal HTMLMapEvents2_onresizeEventHandler m_onresizeDelegate;
+	}
+}

@@ -1,0 +1,207 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml
+{
+	/// <summary>
+	/// The events that the page engine raises into a connected sink, one method each, as
+	/// HTMLTableEvents2_SinkHelper implements them. A bool event hands the handler's answer back
+	/// to the engine; a void event only notifies.
+	/// </summary>
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface HTMLTableEvents2
+	{
+		bool oncontrolselect(IHTMLEventObj a);
+		bool onmovestart(IHTMLEventObj a);
+		void onmoveend(IHTMLEventObj a);
+		bool onresizestart(IHTMLEventObj a);
+		void onresizeend(IHTMLEventObj a);
+		bool onmousewheel(IHTMLEventObj a);
+		bool ondrag(IHTMLEventObj a);
+		void ondragend(IHTMLEventObj a);
+		bool ondragenter(IHTMLEventObj a);
+		bool ondragover(IHTMLEventObj a);
+		void ondragleave(IHTMLEventObj a);
+		bool ondrop(IHTMLEventObj a);
+		bool onbeforecut(IHTMLEventObj a);
+		bool oncut(IHTMLEventObj a);
+		bool onbeforecopy(IHTMLEventObj a);
+		bool oncopy(IHTMLEventObj a);
+		bool onbeforepaste(IHTMLEventObj a);
+		bool onpaste(IHTMLEventObj a);
+		bool oncontextmenu(IHTMLEventObj a);
+		void onrowsdelete(IHTMLEventObj a);
+		void onrowsinserted(IHTMLEventObj a);
+		void oncellchange(IHTMLEventObj a);
+		void onreadystatechange(IHTMLEventObj a);
+		void onlayoutcomplete(IHTMLEventObj a);
+		void onpage(IHTMLEventObj a);
+		void onmouseenter(IHTMLEventObj a);
+		void onmouseleave(IHTMLEventObj a);
+		void onactivate(IHTMLEventObj a);
+		void ondeactivate(IHTMLEventObj a);
+		bool onbeforedeactivate(IHTMLEventObj a);
+		bool onbeforeactivate(IHTMLEventObj a);
+		void onfocusin(IHTMLEventObj a);
+		void onfocusout(IHTMLEventObj a);
+		void onmove(IHTMLEventObj a);
+		bool onhelp(IHTMLEventObj a);
+		bool onclick(IHTMLEventObj a);
+		bool ondblclick(IHTMLEventObj a);
+		bool onkeypress(IHTMLEventObj a);
+		void onkeydown(IHTMLEventObj a);
+		void onkeyup(IHTMLEventObj a);
+		void onmouseout(IHTMLEventObj a);
+		void onmouseover(IHTMLEventObj a);
+		void onmousemove(IHTMLEventObj a);
+		void onmousedown(IHTMLEventObj a);
+		void onmouseup(IHTMLEventObj a);
+		bool onselectstart(IHTMLEventObj a);
+		void onfilterchange(IHTMLEventObj a);
+		bool ondragstart(IHTMLEventObj a);
+		bool onbeforeupdate(IHTMLEventObj a);
+		void onafterupdate(IHTMLEventObj a);
+		bool onerrorupdate(IHTMLEventObj a);
+		bool onrowexit(IHTMLEventObj a);
+		void onrowenter(IHTMLEventObj a);
+		void ondatasetchanged(IHTMLEventObj a);
+		void ondataavailable(IHTMLEventObj a);
+		void ondatasetcomplete(IHTMLEventObj a);
+		void onlosecapture(IHTMLEventObj a);
+		void onpropertychange(IHTMLEventObj a);
+		void onscroll(IHTMLEventObj a);
+		void onfocus(IHTMLEventObj a);
+		void onblur(IHTMLEventObj a);
+		void onresize(IHTMLEventObj a);
+	}
+
+	public delegate bool HTMLTableEvents2_oncontrolselectEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onmovestartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onmoveendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onresizestartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onresizeendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onmousewheelEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_ondragEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_ondragendEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_ondragenterEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_ondragoverEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_ondragleaveEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_ondropEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onbeforecutEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_oncutEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onbeforecopyEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_oncopyEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onbeforepasteEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onpasteEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_oncontextmenuEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onrowsdeleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onrowsinsertedEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_oncellchangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onreadystatechangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onlayoutcompleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onpageEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onmouseenterEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onmouseleaveEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onactivateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_ondeactivateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onbeforedeactivateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onbeforeactivateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onfocusinEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onfocusoutEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onmoveEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onhelpEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onclickEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_ondblclickEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onkeypressEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onkeydownEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onkeyupEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onmouseoutEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onmouseoverEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onmousemoveEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onmousedownEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onmouseupEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onselectstartEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onfilterchangeEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_ondragstartEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onbeforeupdateEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onafterupdateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onerrorupdateEventHandler(IHTMLEventObj a);
+	public delegate bool HTMLTableEvents2_onrowexitEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onrowenterEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_ondatasetchangedEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_ondataavailableEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_ondatasetcompleteEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onlosecaptureEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onpropertychangeEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onscrollEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onfocusEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onblurEventHandler(IHTMLEventObj a);
+	public delegate void HTMLTableEvents2_onresizeEventHandler(IHTMLEventObj a);
+
+	public sealed partial class HTMLTableEvents2_SinkHelper : HTMLTableEvents2
+	{
+		// The connection's cookie and one handler slot per event; EventProvider fills them.
+		internal int m_dwCookie;
+		internal HTMLTableEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+		internal HTMLTableEvents2_onmovestartEventHandler m_onmovestartDelegate;
+		internal HTMLTableEvents2_onmoveendEventHandler m_onmoveendDelegate;
+		internal HTMLTableEvents2_onresizestartEventHandler m_onresizestartDelegate;
+		internal HTMLTableEvents2_onresizeendEventHandler m_onresizeendDelegate;
+		internal HTMLTableEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+		internal HTMLTableEvents2_ondragEventHandler m_ondragDelegate;
+		internal HTMLTableEvents2_ondragendEventHandler m_ondragendDelegate;
+		internal HTMLTableEvents2_ondragenterEventHandler m_ondragenterDelegate;
+		internal HTMLTableEvents2_ondragoverEventHandler m_ondragoverDelegate;
+		internal HTMLTableEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+		internal HTMLTableEvents2_ondropEventHandler m_ondropDelegate;
+		internal HTMLTableEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+		internal HTMLTableEvents2_oncutEventHandler m_oncutDelegate;
+		internal HTMLTableEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+		internal HTMLTableEvents2_oncopyEventHandler m_oncopyDelegate;
+		internal HTMLTableEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+		internal HTMLTableEvents2_onpasteEventHandler m_onpasteDelegate;
+		internal HTMLTableEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+		internal HTMLTableEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+		internal HTMLTableEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+		internal HTMLTableEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+		internal HTMLTableEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+		internal HTMLTableEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+		internal HTMLTableEvents2_onpageEventHandler m_onpageDelegate;
+		internal HTMLTableEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+		internal HTMLTableEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+		internal HTMLTableEvents2_onactivateEventHandler m_onactivateDelegate;
+		internal HTMLTableEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+		internal HTMLTableEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+		internal HTMLTableEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+		internal HTMLTableEvents2_onfocusinEventHandler m_onfocusinDelegate;
+		internal HTMLTableEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+		internal HTMLTableEvents2_onmoveEventHandler m_onmoveDelegate;
+		internal HTMLTableEvents2_onhelpEventHandler m_onhelpDelegate;
+		internal HTMLTableEvents2_onclickEventHandler m_onclickDelegate;
+		internal HTMLTableEvents2_ondblclickEventHandler m_ondblclickDelegate;
+		internal HTMLTableEvents2_onkeypressEventHandler m_onkeypressDelegate;
+		internal HTMLTableEvents2_onkeydownEventHandler m_onkeydownDelegate;
+		internal HTMLTableEvents2_onkeyupEventHandler m_onkeyupDelegate;
+		internal HTMLTableEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+		internal HTMLTableEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+		internal HTMLTableEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+		internal HTMLTableEvents2_onmousedownEventHandler m_onmousedownDelegate;
+		internal HTMLTableEvents2_onmouseupEventHandler m_onmouseupDelegate;
+		internal HTMLTableEvents2_onselectstartEventHandler m_onselectstartDelegate;
+		internal HTMLTableEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+		internal HTMLTableEvents2_ondragstartEventHandler m_ondragstartDelegate;
+		internal HTMLTableEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+		internal HTMLTableEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+		internal HTMLTableEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+		internal HTMLTableEvents2_onrowexitEventHandler m_onrowexitDelegate;
+		internal HTMLTableEvents2_onrowenterEventHandler m_onrowenterDelegate;
+		internal HTMLTableEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+		internal HTMLTableEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+		internal HTMLTableEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+		internal HTMLTableEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+		internal HTMLTableEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+		internal HTMLTableEvents2_onscrollEventHandler m_onscrollDelegate;
+		internal HTMLTableEvents2_onfocusEventHandler m_onfocusDelegate;
+		internal HTMLTableEvents2_onblurEventHandler m_onblurDelegate;
+		internal HTMLTableEvents2_onresizeEventHandler m_onresizeDelegate;
+	}
+}
