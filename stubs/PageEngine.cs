@@ -30,8 +30,8 @@ namespace Stubs
 		}
 
 		/// <summary>
-		/// Calls the event of that name on every connected sink, in connection order, and returns
-		/// the answers: a bool event's answer, or null for a void event.
+		/// Calls the event of that name on every sink connected as it is raised, in connection order,
+		/// and returns the answers: a bool event's answer, or null for a void event.
 		/// </summary>
 		public List<object> Raise(string name, IHTMLEventObj e)
 		{
@@ -42,7 +42,7 @@ namespace Stubs
 				if (method == null)
 					continue;
 				object[] args = method.GetParameters().Length == 0 ? null : new object[] { e };
-				foreach (object sink in point.Sinks.Values)
+				foreach (object sink in new List<object>(point.Sinks.Values))
 					answers.Add(method.Invoke(sink, BindingFlags.DoNotWrapExceptions, null, args, null));
 			}
 			return answers;

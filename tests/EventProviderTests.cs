@@ -27,6 +27,18 @@ public class EventProviderTests
 	}
 
 	[Fact]
+	public void AHandlerCanRemoveItselfWhileItsEventIsRaised()
+	{
+		HTMLAnchorEvents2_onclickEventHandler once = null;
+		once = e => { m_provider.Remove(once); return true; };
+		m_provider.Add(once);
+		m_provider.Add(new HTMLAnchorEvents2_onclickEventHandler(e => false));
+
+		Assert.Equal(new object[] { true, false }, m_anchor.Raise("onclick", new EventObject()));
+		Assert.Equal(new object[] { false }, m_anchor.Raise("onclick", new EventObject()));
+	}
+
+	[Fact]
 	public void RemovingAHandlerNeverAddedChangesNothing()
 	{
 		m_provider.Add(new HTMLAnchorEvents2_onclickEventHandler(e => true));
