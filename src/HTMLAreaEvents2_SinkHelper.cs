@@ -12,19 +12,18 @@ namespace mshtml {
         ///The _HTMLAreaEvents2_oncontrolselectEventHandler sink method.</summary>
         public bool oncontrolselect(IHTMLEventObj a)
         {
-            // Starting at false makes false the answer whenever no handler is set, so the browser
-            // is told the event was not handled. Every bool sink in this class keeps this default.
-            bool ___result = false;
+            // With no handler set the answer is false, so the browser is told the event was not
+            // handled. Every bool sink in this class keeps this default.
             if ((this.m_oncontrolselectDelegate != null))
             {
                 // If several handlers are combined into this delegate, each runs in turn and only
                 // the last one's return value comes back. An exception thrown by a handler leaves
                 // this method, and the handlers after it do not run.
-                ___result = this.m_oncontrolselectDelegate(a);
+                return this.m_oncontrolselectDelegate(a);
             }
             // The handler's result is passed through unchanged, so a handler that returns false
             // gives the same answer as having no handler at all.
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -33,12 +32,11 @@ namespace mshtml {
         {
             // onmovestart returns an answer but onmoveend does not, so only the start of a move
             // can be reported back. The same split holds for the start and end of a resize.
-            bool ___result = false;
             if ((this.m_onmovestartDelegate != null))
             {
-                ___result = this.m_onmovestartDelegate(a);
+                return this.m_onmovestartDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -61,12 +59,11 @@ namespace mshtml {
         {
             // As with onmovestart, the resize-start answer is the handler's result, or false when
             // no handler is set.
-            bool ___result = false;
             if ((this.m_onresizestartDelegate != null))
             {
-                ___result = this.m_onresizestartDelegate(a);
+                return this.m_onresizestartDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -83,12 +80,11 @@ namespace mshtml {
         ///The _HTMLAreaEvents2_onmousewheelEventHandler sink method.</summary>
         public bool onmousewheel(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_onmousewheelDelegate != null))
             {
-                ___result = this.m_onmousewheelDelegate(a);
+                return this.m_onmousewheelDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -98,12 +94,11 @@ namespace mshtml {
             // ondrag, ondragenter, ondragover, ondrop and ondragstart return an answer, while
             // ondragend and ondragleave do not. A handler set for one drag event covers none of
             // the others.
-            bool ___result = false;
             if ((this.m_ondragDelegate != null))
             {
-                ___result = this.m_ondragDelegate(a);
+                return this.m_ondragDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -120,24 +115,22 @@ namespace mshtml {
         ///The _HTMLAreaEvents2_ondragenterEventHandler sink method.</summary>
         public bool ondragenter(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_ondragenterDelegate != null))
             {
-                ___result = this.m_ondragenterDelegate(a);
+                return this.m_ondragenterDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
         ///The _HTMLAreaEvents2_ondragoverEventHandler sink method.</summary>
         public bool ondragover(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_ondragoverDelegate != null))
             {
-                ___result = this.m_ondragoverDelegate(a);
+                return this.m_ondragoverDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -154,12 +147,11 @@ namespace mshtml {
         ///The _HTMLAreaEvents2_ondropEventHandler sink method.</summary>
         public bool ondrop(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_ondropDelegate != null))
             {
-                ___result = this.m_ondropDelegate(a);
+                return this.m_ondropDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -169,84 +161,77 @@ namespace mshtml {
             // Each before-event here has its own handler, separate from the one for the matching
             // clipboard event. Setting m_oncutDelegate therefore leaves onbeforecut still
             // returning false.
-            bool ___result = false;
             if ((this.m_onbeforecutDelegate != null))
             {
-                ___result = this.m_onbeforecutDelegate(a);
+                return this.m_onbeforecutDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
         ///The _HTMLAreaEvents2_oncutEventHandler sink method.</summary>
         public bool oncut(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_oncutDelegate != null))
             {
-                ___result = this.m_oncutDelegate(a);
+                return this.m_oncutDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
         ///The _HTMLAreaEvents2_onbeforecopyEventHandler sink method.</summary>
         public bool onbeforecopy(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_onbeforecopyDelegate != null))
             {
-                ___result = this.m_onbeforecopyDelegate(a);
+                return this.m_onbeforecopyDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
         ///The _HTMLAreaEvents2_oncopyEventHandler sink method.</summary>
         public bool oncopy(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_oncopyDelegate != null))
             {
-                ___result = this.m_oncopyDelegate(a);
+                return this.m_oncopyDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
         ///The _HTMLAreaEvents2_onbeforepasteEventHandler sink method.</summary>
         public bool onbeforepaste(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_onbeforepasteDelegate != null))
             {
-                ___result = this.m_onbeforepasteDelegate(a);
+                return this.m_onbeforepasteDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
         ///The _HTMLAreaEvents2_onpasteEventHandler sink method.</summary>
         public bool onpaste(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_onpasteDelegate != null))
             {
-                ___result = this.m_onpasteDelegate(a);
+                return this.m_onpasteDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
         ///The _HTMLAreaEvents2_oncontextmenuEventHandler sink method.</summary>
         public bool oncontextmenu(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_oncontextmenuDelegate != null))
             {
-                ___result = this.m_oncontextmenuDelegate(a);
+                return this.m_oncontextmenuDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -355,24 +340,22 @@ namespace mshtml {
         {
             // onbeforedeactivate and onbeforeactivate return an answer, while ondeactivate,
             // onactivate, onfocusin and onfocusout are notification only.
-            bool ___result = false;
             if ((this.m_onbeforedeactivateDelegate != null))
             {
-                ___result = this.m_onbeforedeactivateDelegate(a);
+                return this.m_onbeforedeactivateDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
         ///The _HTMLAreaEvents2_onbeforeactivateEventHandler sink method.</summary>
         public bool onbeforeactivate(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_onbeforeactivateDelegate != null))
             {
-                ___result = this.m_onbeforeactivateDelegate(a);
+                return this.m_onbeforeactivateDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -409,48 +392,44 @@ namespace mshtml {
         ///The _HTMLAreaEvents2_onhelpEventHandler sink method.</summary>
         public bool onhelp(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_onhelpDelegate != null))
             {
-                ___result = this.m_onhelpDelegate(a);
+                return this.m_onhelpDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
         ///The _HTMLAreaEvents2_onclickEventHandler sink method.</summary>
         public bool onclick(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_onclickDelegate != null))
             {
-                ___result = this.m_onclickDelegate(a);
+                return this.m_onclickDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
         ///The _HTMLAreaEvents2_ondblclickEventHandler sink method.</summary>
         public bool ondblclick(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_ondblclickDelegate != null))
             {
-                ___result = this.m_ondblclickDelegate(a);
+                return this.m_ondblclickDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
         ///The _HTMLAreaEvents2_onkeypressEventHandler sink method.</summary>
         public bool onkeypress(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_onkeypressDelegate != null))
             {
-                ___result = this.m_onkeypressDelegate(a);
+                return this.m_onkeypressDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -531,12 +510,11 @@ namespace mshtml {
         ///The _HTMLAreaEvents2_onselectstartEventHandler sink method.</summary>
         public bool onselectstart(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_onselectstartDelegate != null))
             {
-                ___result = this.m_onselectstartDelegate(a);
+                return this.m_onselectstartDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -553,12 +531,11 @@ namespace mshtml {
         ///The _HTMLAreaEvents2_ondragstartEventHandler sink method.</summary>
         public bool ondragstart(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_ondragstartDelegate != null))
             {
-                ___result = this.m_ondragstartDelegate(a);
+                return this.m_ondragstartDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -567,12 +544,11 @@ namespace mshtml {
         {
             // onbeforeupdate, onerrorupdate and onrowexit return an answer, while onafterupdate
             // and onrowenter do not.
-            bool ___result = false;
             if ((this.m_onbeforeupdateDelegate != null))
             {
-                ___result = this.m_onbeforeupdateDelegate(a);
+                return this.m_onbeforeupdateDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
@@ -589,24 +565,22 @@ namespace mshtml {
         ///The _HTMLAreaEvents2_onerrorupdateEventHandler sink method.</summary>
         public bool onerrorupdate(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_onerrorupdateDelegate != null))
             {
-                ___result = this.m_onerrorupdateDelegate(a);
+                return this.m_onerrorupdateDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
         ///The _HTMLAreaEvents2_onrowexitEventHandler sink method.</summary>
         public bool onrowexit(IHTMLEventObj a)
         {
-            bool ___result = false;
             if ((this.m_onrowexitDelegate != null))
             {
-                ___result = this.m_onrowexitDelegate(a);
+                return this.m_onrowexitDelegate(a);
             }
-            return ___result;
+            return false;
         }
         
         /// <summary>
