@@ -9,7 +9,7 @@ namespace mshtml
 	/// attached from inside this assembly. Each public method forwards one document event to the
 	/// handler stored in its field, if there is one.
 	/// </summary>
-	[TypeLibType(((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed class HTMLDocumentEvents2_SinkHelper : HTMLDocumentEvents2
 	{
