@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace mshtml
 {
-	// Helper class for sinking CPBases
+	// Helper class for sinking HTMLMapEvents
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed class HTMLMapEvents_SinkHelper : HTMLMapEvents
@@ -11,7 +11,7 @@ namespace mshtml
 		// remember the cookie identifying the sink
 		public int m_dwCookie;
 
-		// One delegate for each method in the supported CPBases
+		// One delegate for each method in HTMLMapEvents
 		public HTMLMapEvents_onmouseenterEventHandler m_onmouseenterDelegate;
 		/// <summary>
 		/// The handler fields are public, so any code holding the sink can replace a handler
